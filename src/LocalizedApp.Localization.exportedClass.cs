@@ -2,6 +2,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class LocalizedApp : global::FENROZA.Localization.Foundation.Private.App
     {   
+        internal static System.Boolean DummyMember;
         /// <summary>
         /// A static constructor runs once, just before the first use of LocalizedApp, so these base
         /// fields keep their defaults until then.

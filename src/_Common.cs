@@ -6,6 +6,7 @@ namespace FENROZA.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _Common : global::FENROZA.Localization.Foundation.Private.Common
     {
+        internal static System.Boolean DummyMember;
         /// <summary>
         /// Runs once per application domain, before the first instance is created or any static
         /// member of this type is used. Reading or writing a static field of the base class

@@ -11,6 +11,7 @@ namespace FENROZA.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _Dialog : Dialog
     {
+        internal static System.Boolean DummyMember;
         /// <summary>
         /// The values exist only after this static constructor runs, which is why sv_Localization
         /// touches a static member first.

@@ -7,6 +7,7 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class _View : View
     {
+        internal static System.Boolean DummyMember;
         /// <summary>
         /// Runs once, the first time _View is touched, and fills the labels declared on View with
         /// Swedish text.
