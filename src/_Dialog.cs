@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using FENROZA.Localization.Foundation.Private;
 
 #region _Dialog

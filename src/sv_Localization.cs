@@ -1,9 +1,6 @@
 #region Imports
 
 using System.Reflection;
-using System.Runtime.CompilerServices;
-using FENROZA.Localization.Foundation.Implementation;
-using FENROZA.Localization.Foundation.Private;
 
 #endregion
 
