@@ -45,7 +45,7 @@ namespace FENROZA.Localization.Foundation.Implementation
             SocialAlertContent_ = @"Innehåll i sociala meddelanden";
             Stop_ = @"Stopp";
             // LANLETRA is a name and appears the same in every language, so it is left
-            // untranslated here and on line 85.
+            // untranslated here and in TasksVisionWebLinkTitle_.
             TasksLANLETRAWebLinkTitle_ = @"LANLETRA-webbplats";
             TasksCarouselDemoTitle_ = @"Karuselldemoläge";
             TasksListenMusicTitle_ = @"Lyssna på musik";
